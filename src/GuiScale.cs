@@ -12,8 +12,8 @@ public class GuiScale : MonoBehaviour {
 		float ratiow = (float)Screen.width/800;
 		float ratioh = (float)Screen.height/480;
 		
-		GUITexture[] sigGUITexture = gameObject.GetComponentsInChildren<GUITexture>();
-		foreach(GUITexture GUIT in sigGUITexture)
+		GUITexture[] guiTextures = gameObject.GetComponentsInChildren<GUITexture>();
+		foreach(GUITexture GUIT in guiTextures)
 		{
 			float px = GUIT.pixelInset.x * ratiow;
 			float py = GUIT.pixelInset.y * ratioh;
@@ -22,8 +22,8 @@ public class GuiScale : MonoBehaviour {
 			GUIT.pixelInset = new Rect(px, py, sw, sh);
 		}
 		
-		GUIText[] sigGUIText = gameObject.GetComponentsInChildren<GUIText>();
-		foreach(GUIText GUIT in sigGUIText)
+		GUIText[] guiTexts = gameObject.GetComponentsInChildren<GUIText>();
+		foreach(GUIText GUIT in guiTexts)
 		{
 			float px = GUIT.pixelOffset.x * ratiow;
 			float py = GUIT.pixelOffset.y * ratioh;
